@@ -1,5 +1,3 @@
-using spoton.Infrastructure.Interface.Constants;
-
 namespace spoton.SurveyModule.Interface.Constants
 {
    /// <summary>

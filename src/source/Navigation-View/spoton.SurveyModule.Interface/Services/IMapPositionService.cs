@@ -2,7 +2,6 @@ namespace spoton.SurveyModule.Interface.Services
 {
    using System.Collections.Generic;
    using spoton.common;
-   using Carmenta.Engine;
 
    /// <summary>
    /// Defines an interpolation service for ship/buoy/water level position.
